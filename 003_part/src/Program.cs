@@ -1,0 +1,24 @@
+using System;
+using System.Windows.Forms;
+
+static class Program
+{
+    /// <summary>
+    /// The main entry point for the application.
+    /// </summary>
+    [MTAThread]
+    static void Main()
+    {
+        // Visual styles are turned on only off the mobile OS; the reflection call below assumes
+        // the method exists there.
+        if (Environment.OSVersion.Platform != PlatformID.WinCE)
+        {
+            // CF 3.5 has this method, but CF 2.0 does not.
+            // Therefore, reflection. 
+            Type t= typeof(Application);
+            System.Reflection.MethodInfo m= t.GetMethod("EnableVisualStyles");
+            m.Invoke(null,null);
+        }
+        Application.Run(new Form1());
+    }
+}
