@@ -1,4 +1,3 @@
-using System;
 using System.Threading;
 using DesktopLib;
 using Xunit;
@@ -10,13 +9,12 @@ public class DesktopProbesTests
     [Fact]
     public void FredTakesAFreeSemaphoreNamedTest()
     {
-        using (new Semaphore(1, 1, "test"))
+        using (Semaphore semaphore = new Semaphore(1, 1, "test"))
         {
             Assert.True(DesktopProbes.Fred());
+            // Fred gives back the count it took.
+            Assert.True(semaphore.WaitOne(0));
         }
-        // Fred leaves its handle open: let it go, so that no semaphore named test is left.
-        GC.Collect();
-        GC.WaitForPendingFinalizers();
     }
 
     [Fact]

@@ -8,9 +8,13 @@ namespace DesktopLib
         public static bool Fred()
         {
             // Throws if no semaphore named test exists.
-            Semaphore s = Semaphore.OpenExisting("test");
-            // Waits with no timeout, so it blocks until freed, then returns true.
-            return s.WaitOne();
+            using (Semaphore s = Semaphore.OpenExisting("test"))
+            {
+                // Waits with no timeout, so it blocks until freed, then gives the count back and returns true.
+                bool taken = s.WaitOne();
+                s.Release();
+                return taken;
+            }
         }
 
         public static bool Derf()
