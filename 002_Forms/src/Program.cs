@@ -13,10 +13,9 @@ static class Program
         // Hack to overcome absence of EnableVisualStyles() in CF1.0
         if (Environment.OSVersion.Platform != PlatformID.WinCE)
         {
-            Type appType = typeof(Application);
             // Looked up by name so this compiles against libraries lacking the method; it is
             // static, so the target is null.
-            MethodInfo method = appType.GetMethod("EnableVisualStyles");
+            MethodInfo method = typeof(Application).GetMethod("EnableVisualStyles");
             method.Invoke(null, null);
         }
         Application.Run(new Form1());

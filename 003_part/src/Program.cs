@@ -15,8 +15,7 @@ static class Program
         {
             // CF 3.5 has this method, but CF 2.0 does not.
             // Therefore, reflection. 
-            Type t= typeof(Application);
-            System.Reflection.MethodInfo m= t.GetMethod("EnableVisualStyles");
+            System.Reflection.MethodInfo m= typeof(Application).GetMethod("EnableVisualStyles");
             m.Invoke(null,null);
         }
         Application.Run(new Form1());
